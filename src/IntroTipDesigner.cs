@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.ComponentModel.Design;
+using System.Drawing.Drawing2D;
+
+internal sealed class IntroTipDesigner : ComponentDesigner
+{
+    private DesignerActionListCollection action;
+    public override DesignerActionListCollection ActionLists
+    {
+        get
+        {
+            // Built on first request and cached, so every later call returns the same list.
+            if (action == null)
+            {
+                action = new DesignerActionListCollection();
+                action.Add(new SaaIntroTipDesignerList(this.Component));
+            }
+            return action;
+        }
+    }
+}
