@@ -11,8 +11,11 @@ internal sealed class ContainerDesigner : ParentControlDesigner
 	/// </summary>
 	public override SelectionRules SelectionRules => SelectionRules.None;
 
-	public ContainerDesigner()
+	public override void Initialize(IComponent component)
 	{
+		base.Initialize(component);
+		// Set once the component is known: Mono's DrawGrid setter writes to the component, so in
+		// the constructor it throws.
 		base.DrawGrid = false;
 	}
 
