@@ -9,8 +9,8 @@ using System.Windows.Forms;
 internal sealed class SnapshotForm : Form
 {
     /// <summary>
-    /// Stays at the screen origin until SetOverlayLocation is called. Size stays empty until
-    /// SetOverlaySize is called.
+    /// The screen origin unless the constructor or SetOverlayLocation gives another. Size stays
+    /// empty until SetOverlaySize is called.
     /// </summary>
     private Point location = new Point(0, 0);
     private Size size;
@@ -24,6 +24,7 @@ internal sealed class SnapshotForm : Form
     public SnapshotForm(Point? location = null)
     {
         InitializeComponent();
+        this.location = location ?? this.location;
     }
 
     /// <summary>
@@ -88,7 +89,7 @@ internal sealed class SnapshotForm : Form
         {
             CreateParams cp = base.CreateParams;
             // Assignment replaces every style from base.CreateParams instead of adding to them.
-            cp.Style = 0x40000000;   // WS_CHILD
+            cp.Style = unchecked((int)0x80000000);   // WS_POPUP: a child window without a parent is never shown
             // 0x08000000 is WS_EX_NOACTIVATE, 0x40000 is WS_EX_APPWINDOW and 0x80 is
             // WS_EX_TOOLWINDOW.
             cp.ExStyle |= (0x08000000 | 0x40000 | 0x80);
