@@ -86,7 +86,7 @@ public class SaaIntroTipTests
             form.BackColor = Color.Blue;
             Panel target = new Panel { Bounds = new Rectangle(300, 200, 80, 80), BackColor = Color.Red };
             form.Controls.Add(target);
-            Application.DoEvents();
+            Simulate.Settle();
 
             tip.Show(target, string.Empty);
             Control overlay = form.Controls[0];

@@ -8,6 +8,18 @@ using System.Windows.Forms;
 /// </summary>
 internal static class Simulate
 {
+    /// <summary>
+    /// Lets the X server map and paint what was just shown.
+    /// </summary>
+    public static void Settle()
+    {
+        for (int i = 0; i < 10; i++)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(20);
+        }
+    }
+
     public static void Raise(Control control, string method, EventArgs e)
     {
         typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });

@@ -12,12 +12,12 @@ public class SnapshotFormTests
         {
             pattern.Controls.Add(new Panel { Bounds = new Rectangle(50, 50, 80, 45), BackColor = Color.Blue });
             pattern.Show();
-            Application.DoEvents();
+            Simulate.Settle();
             snapshot.SetOverlaySize(new Size(160, 90));
             snapshot.CaptureSnapshot();
             pattern.Hide();
             snapshot.Show();
-            Application.DoEvents();
+            Simulate.Settle();
 
             Assert.Equal(new Rectangle(200, 150, 160, 90), snapshot.Bounds);
             using (Bitmap screen = new Bitmap(160, 90))
