@@ -94,14 +94,15 @@ internal static class RoundedShapeExtensions
 	public static void DrawRoundedRectangle(this Graphics graphics, Pen pen, float x, float y, float width, float height, float radius)
 	{
 		RectangleF rect = new RectangleF(x, y, width, height);
-		GraphicsPath path = CreateRoundedPath(graphics, rect, radius);
-
-		// Antialiasing is only switched on for this call and the caller's mode is put back
-		// afterwards.
-		SmoothingMode oldMode = graphics.SmoothingMode;
-		graphics.SmoothingMode = SmoothingMode.AntiAlias;
-		graphics.DrawPath(pen, path);
-		graphics.SmoothingMode = oldMode;
+		using (GraphicsPath path = CreateRoundedPath(graphics, rect, radius))
+		{
+			// Antialiasing is only switched on for this call and the caller's mode is put back
+			// afterwards.
+			SmoothingMode oldMode = graphics.SmoothingMode;
+			graphics.SmoothingMode = SmoothingMode.AntiAlias;
+			graphics.DrawPath(pen, path);
+			graphics.SmoothingMode = oldMode;
+		}
 	}
 	/// <summary>
 	/// 根据圆角半径绘制矩形
@@ -123,12 +124,13 @@ internal static class RoundedShapeExtensions
 	public static void FillRoundedRectangle(this Graphics graphics, Brush brush, float x, float y, float width, float height, float radius)
 	{
 		RectangleF rect = new RectangleF(x, y, width, height);
-		GraphicsPath path = CreateRoundedPath(graphics, rect, radius);
-
-		SmoothingMode oldMode = graphics.SmoothingMode;
-		graphics.SmoothingMode = SmoothingMode.AntiAlias;
-		graphics.FillPath(brush, path);
-		graphics.SmoothingMode = oldMode;
+		using (GraphicsPath path = CreateRoundedPath(graphics, rect, radius))
+		{
+			SmoothingMode oldMode = graphics.SmoothingMode;
+			graphics.SmoothingMode = SmoothingMode.AntiAlias;
+			graphics.FillPath(brush, path);
+			graphics.SmoothingMode = oldMode;
+		}
 	}
 	/// <summary>
 	/// 用指定圆角半径填充矩形
