@@ -111,7 +111,9 @@ internal sealed class SnapshotForm : Form
         // Size is applied before capturing so the window matches the captured area. Location only
         // sets the capture origin here and is applied in Load.
         this.Size = GetOverlaySize();
+        Bitmap previous = this.image;
         this.image = new Background().GetTransparentImage(this, new Point(0, 0), null, this.GetOverlayLocation(), this.GetOverlaySize());
+        previous?.Dispose();
     }
 
     protected override void OnDeactivate(EventArgs e)
@@ -129,6 +131,10 @@ internal sealed class SnapshotForm : Form
         if (disposing && (components != null))
         {
             components.Dispose();
+        }
+        if (disposing && (image != null))
+        {
+            image.Dispose();
         }
         base.Dispose(disposing);
     }
