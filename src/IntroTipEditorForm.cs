@@ -64,7 +64,7 @@ internal sealed class IntroTipEditorForm : Form
         base.OnClosing(e);
     }
     #region Drag Move
-    protected void OnDragMouseDown(object sender, MouseEventArgs e)
+    private void OnDragMouseDown(object sender, MouseEventArgs e)
     {
         if (e.Button == MouseButtons.Left)
         {
@@ -177,7 +177,7 @@ internal sealed class IntroTipEditorForm : Form
     {
     }
 
-    private void saafreetButton1_Click(object sender, EventArgs e)
+    private void saaButton2_Click(object sender, EventArgs e)
     {
         // Hide first so only one tip is visible when jumping to saaButton2.
         this.saaIntroTip1.Hide(true);
@@ -324,7 +324,7 @@ internal sealed class IntroTipEditorForm : Form
         this.saaButton2.TextOffsetY = 0F;
         this.saaIntroTip1.SetTip(this.saaButton2, string.Empty);
         this.saaButton2.Value = PropertyNameTable.zt(-282605049);
-        this.saaButton2.Click += new EventHandler(this.saafreetButton1_Click);
+        this.saaButton2.Click += new EventHandler(this.saaButton2_Click);
         //
         // btnShowAll
         //
