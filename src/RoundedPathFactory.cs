@@ -7,10 +7,10 @@ internal static partial class RoundedPathFactory
     /// <summary>
     /// 绘制圆角路径
     /// </summary>
-    public static GraphicsPath CreateCornerPath(int x, int y, int X, int Y, int radius, CornerFlags corners)
+    public static GraphicsPath CreateCornerPath(int x, int y, int width, int height, int radius, CornerFlags corners)
     {
-        int xW = x + X;
-        int yH = y + Y;
+        int xW = x + width;
+        int yH = y + height;
         int xRadius = xW - radius;
         int yRadius = yH - radius;
         int xDia = x + radius;
@@ -18,7 +18,7 @@ internal static partial class RoundedPathFactory
         int dia = radius * 2;
         int widthDia = xW - dia;
         int heightDia = yH - dia;
-        System.Drawing.Drawing2D.GraphicsPath p = new System.Drawing.Drawing2D.GraphicsPath();
+        GraphicsPath p = new GraphicsPath();
         p.StartFigure();
         // A corner counts as rounded only when all bits of its flag are set in corners.
         if ((CornerFlags.LeftUp & corners) == CornerFlags.LeftUp)
@@ -77,9 +77,9 @@ internal static partial class RoundedPathFactory
     /// <summary>
     /// 绘制圆角路径
     /// </summary>
-    public static GraphicsPath CreateCornerPath(int x, int y, int X, int Y, int radius)
+    public static GraphicsPath CreateCornerPath(int x, int y, int width, int height, int radius)
     {
-        return CreateCornerPath(x, y, X, Y, radius, CornerFlags.All);
+        return CreateCornerPath(x, y, width, height, radius, CornerFlags.All);
     }
     /// <summary>
     /// 绘制圆角路径
@@ -91,10 +91,10 @@ internal static partial class RoundedPathFactory
     /// <summary>
     /// 绘制圆角路径
     /// </summary>
-    public static GraphicsPath CreateCornerPath(int x, int y, int X, int Y)
+    public static GraphicsPath CreateCornerPath(int x, int y, int width, int height)
     {
         // Uses a radius of 5 with every corner rounded.
-        return CreateCornerPath(x, y, X, Y, 5);
+        return CreateCornerPath(x, y, width, height, 5);
     }
     /// <summary>
     /// 绘制圆角路径
