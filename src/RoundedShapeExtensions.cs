@@ -28,7 +28,7 @@ internal static class RoundedShapeExtensions
 			return CreateCapsulePath(graphics, rect);
 		}
 		float diameter = radius * 2;
-		System.Drawing.SizeF arcSize = new System.Drawing.SizeF(diameter, diameter);
+		SizeF arcSize = new SizeF(diameter, diameter);
 		RectangleF arcRect = new RectangleF(rect.Location, arcSize);
 		// Arcs run clockwise from top-left, and the path joins their ends with straight edges.
 		path.AddArc(arcRect, 180, 90);
@@ -54,7 +54,7 @@ internal static class RoundedShapeExtensions
 			if (rect.Width > rect.Height)
 			{
 				float diameter = rect.Height;
-				System.Drawing.SizeF arcSize = new System.Drawing.SizeF(diameter, diameter);
+				SizeF arcSize = new SizeF(diameter, diameter);
 				RectangleF arcRect = new RectangleF(rect.Location, arcSize);
 				// Wide shape: left cap from 90 to 270 degrees, then the right cap from 270 through
 				// 90.
@@ -65,7 +65,7 @@ internal static class RoundedShapeExtensions
 			else if (rect.Width < rect.Height)
 			{
 				float diameter = rect.Width;
-				System.Drawing.SizeF arcSize = new System.Drawing.SizeF(diameter, diameter);
+				SizeF arcSize = new SizeF(diameter, diameter);
 				RectangleF arcRect = new RectangleF(rect.Location, arcSize);
 				// Tall shape: top cap from 180 through 360, then the bottom cap from 0 through
 				// 180.
