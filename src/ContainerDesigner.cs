@@ -19,30 +19,30 @@ internal sealed class ContainerDesigner : ParentControlDesigner
 		base.DrawGrid = false;
 	}
 
-	protected override void PostFilterAttributes(IDictionary c)
+	protected override void PostFilterAttributes(IDictionary attributes)
 	{
-		base.PostFilterAttributes(c);
+		base.PostFilterAttributes(attributes);
 		// Replaces any docking attribute so the designer never offers or applies automatic
 		// docking.
-		c[typeof(DockingAttribute)] = new DockingAttribute(DockingBehavior.Never);
+		attributes[typeof(DockingAttribute)] = new DockingAttribute(DockingBehavior.Never);
 	}
 
-	protected override void PostFilterProperties(IDictionary c)
+	protected override void PostFilterProperties(IDictionary properties)
 	{
-		base.PostFilterProperties(c);
-		string[] array = new string[12]
+		base.PostFilterProperties(properties);
+		string[] hiddenProperties = new string[12]
 		{
 			PropertyNameTable.zt(-282602580), PropertyNameTable.zt(-282602663), PropertyNameTable.zt(-282602668), PropertyNameTable.zt(-282602687), PropertyNameTable.zt(-282602626), PropertyNameTable.zt(-282602646), PropertyNameTable.zt(-282602727), PropertyNameTable.zt(-282602741), PropertyNameTable.zt(-282602691), PropertyNameTable.zt(-282602710),
 			PropertyNameTable.zt(-282602785), PropertyNameTable.zt(-282602803)
 		};
-		foreach (string key in array)
+		foreach (string key in hiddenProperties)
 		{
 			// Names absent from this component's property set are skipped.
-			if (c.Contains(key))
+			if (properties.Contains(key))
 			{
 				// Wraps the existing descriptor with Browsable(false) so the property disappears
 				// from the grid but still serializes.
-				c[key] = TypeDescriptor.CreateProperty(base.Component.GetType(), (PropertyDescriptor)c[key], new BrowsableAttribute(false));
+				properties[key] = TypeDescriptor.CreateProperty(base.Component.GetType(), (PropertyDescriptor)properties[key], new BrowsableAttribute(false));
 			}
 		}
 	}
