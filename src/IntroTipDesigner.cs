@@ -5,18 +5,18 @@ using System.Drawing.Drawing2D;
 
 internal sealed class IntroTipDesigner : ComponentDesigner
 {
-    private DesignerActionListCollection action;
+    private DesignerActionListCollection actionLists;
     public override DesignerActionListCollection ActionLists
     {
         get
         {
             // Built on first request and cached, so every later call returns the same list.
-            if (action == null)
+            if (actionLists == null)
             {
-                action = new DesignerActionListCollection();
-                action.Add(new SaaIntroTipDesignerList(this.Component));
+                actionLists = new DesignerActionListCollection();
+                actionLists.Add(new SaaIntroTipDesignerList(this.Component));
             }
-            return action;
+            return actionLists;
         }
     }
 }
