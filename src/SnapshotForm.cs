@@ -12,7 +12,7 @@ internal sealed class SnapshotForm : Form
     /// The screen origin unless the constructor or SetOverlayLocation gives another. Size stays
     /// empty until SetOverlaySize is called.
     /// </summary>
-    private Point location = new Point(0, 0);
+    private Point location = Point.Empty;
     private Size size;
     private Bitmap image;
     private IContainer components = null;
@@ -112,7 +112,7 @@ internal sealed class SnapshotForm : Form
         // sets the capture origin here and is applied in Load.
         this.Size = GetOverlaySize();
         Bitmap previous = this.image;
-        this.image = new Background().GetTransparentImage(this, new Point(0, 0), null, this.GetOverlayLocation(), this.GetOverlaySize());
+        this.image = new Background().GetTransparentImage(this, Point.Empty, null, this.GetOverlayLocation(), this.GetOverlaySize());
         previous?.Dispose();
     }
 
